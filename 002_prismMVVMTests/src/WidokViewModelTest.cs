@@ -1,3 +1,4 @@
+using System;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using prismMVVM.ViewModels;
 
@@ -33,6 +34,49 @@ namespace prismMVVM.Tests
             Assert.IsNotNull(actual);
             Assert.AreEqual("Year", actual);
             Assert.AreEqual(expected, viewModel.Year);
+        }
+
+        [TestMethod]
+        public void CalculateCommandTest()
+        {
+            WidokViewModel viewModel = new WidokViewModel();
+            viewModel.Year = 1993;
+
+            viewModel.CalculateCommand.Execute(null);
+
+            Assert.AreEqual(DateTime.Now.Year - 1993, viewModel.Age);
+        }
+
+        [TestMethod]
+        public void ResetCommandTest()
+        {
+            WidokViewModel viewModel = new WidokViewModel();
+            viewModel.Name = "Jan";
+            viewModel.Color = "zielony";
+            viewModel.Year = 1993;
+            viewModel.CalculateCommand.Execute(null);
+
+            viewModel.ResetCommand.Execute(null);
+
+            Assert.AreEqual("", viewModel.Name);
+            Assert.AreEqual("", viewModel.Color);
+            Assert.AreEqual(0, viewModel.Year);
+            Assert.AreEqual(0, viewModel.Age);
+        }
+
+        [TestMethod]
+        public void AddCommandTest()
+        {
+            WidokViewModel viewModel = new WidokViewModel();
+            viewModel.Name = "Jan";
+            viewModel.Color = "czerwony";
+            viewModel.Year = 1993;
+
+            viewModel.AddCommand.Execute(null);
+
+            Assert.AreEqual("", viewModel.Name);
+            Assert.AreEqual("", viewModel.Color);
+            Assert.AreEqual(0, viewModel.Year);
         }
     }
 }
