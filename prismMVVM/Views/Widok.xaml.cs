@@ -10,7 +10,7 @@ namespace prismMVVM.Views
         public Widok()
         {
             InitializeComponent();
-            ((IView)this).DataContext = new WidokViewModel();
+            this.DataContext = new WidokViewModel();
         }
         /// <summary>
         /// Forwards to the Window's own DataContext, so a view model set through IView is what
